@@ -6,7 +6,6 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using RenreNex;
-using X10Plugin;
 using Xunit;
 using PowerLine = device::System.IO.Ports.SerialPort;
 
