@@ -172,13 +172,13 @@ namespace System.IO.Ports
                 return new byte[] { (byte)((frame[0] + frame[1]) & 0xFF) };
             if (frame.Length == 1 && frame[0] == 0x00)  // checksum ok: transmitted, ready
                 return new byte[] { 0x55 };
-            if (frame.Length == 1 && frame[0] == 0xC3)  // poll answered: upload buffer
+            if (frame.Length == 1 && frame[0] == 0xC3 && upload.Length > 0)  // poll answered: upload
             {
                 byte[] data = new byte[upload.Length + 1];
                 data[0] = (byte)upload.Length;
                 upload.CopyTo(data, 1);
                 upload = new byte[0];
-                return data.Length > 1 ? data : new byte[0];
+                return data;
             }
             if (frame.Length == 7 && frame[0] == 0x9B)  // clock set: checksum of the time
             {
