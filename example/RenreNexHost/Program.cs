@@ -99,38 +99,46 @@ namespace RenreNexHost
                 {
                     return;
                 }
-                string rawUrl = context.Request.RawUrl;
-                int query = rawUrl.IndexOf('?');
-                string path = (query < 0) ? rawUrl : rawUrl.Substring(0, query);
-                string page = null;
-                foreach (string url in htmlUrls)
+                try
                 {
-                    if (path.StartsWith(url))
+                    string rawUrl = context.Request.RawUrl;
+                    int query = rawUrl.IndexOf('?');
+                    string path = (query < 0) ? rawUrl : rawUrl.Substring(0, query);
+                    string page = null;
+                    foreach (string url in htmlUrls)
                     {
-                        List<string> parameters = new List<string>();
-                        parameters.Add(path);
-                        if (query >= 0)
+                        if (path.StartsWith(url))
                         {
-                            foreach (string pair in rawUrl.Substring(query + 1).Split('&'))
+                            List<string> parameters = new List<string>();
+                            parameters.Add(path);
+                            if (query >= 0)
                             {
-                                if (pair != "")
-                                    parameters.Add(pair);
+                                foreach (string pair in rawUrl.Substring(query + 1).Split('&'))
+                                {
+                                    if (pair != "")
+                                        parameters.Add(pair);
+                                }
                             }
+                            page = plugin.getHtml(parameters.ToArray());
+                            break;
                         }
-                        page = plugin.getHtml(parameters.ToArray());
-                        break;
                     }
+                    if (page == null)
+                    {
+                        context.Response.StatusCode = 404;
+                        page = "<html><body>404 - Not Found</body></html>";
+                    }
+                    byte[] body = Encoding.UTF8.GetBytes(page);
+                    context.Response.ContentType = "text/html; charset=utf-8";
+                    context.Response.ContentLength64 = body.Length;
+                    context.Response.OutputStream.Write(body, 0, body.Length);
+                    context.Response.Close();
                 }
-                if (page == null)
+                catch (Exception)
                 {
-                    context.Response.StatusCode = 404;
-                    page = "<html><body>404 - Not Found</body></html>";
+                    // the client went away, or the plugin failed on this request: drop it, serve on
+                    context.Response.Abort();
                 }
-                byte[] body = Encoding.UTF8.GetBytes(page);
-                context.Response.ContentType = "text/html; charset=utf-8";
-                context.Response.ContentLength64 = body.Length;
-                context.Response.OutputStream.Write(body, 0, body.Length);
-                context.Response.Close();
             }
         }
 

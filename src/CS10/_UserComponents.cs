@@ -86,6 +86,7 @@ namespace X10Plugin
                 rtBox.Select(i, text.Length);
                 rtBox.SelectionColor = Color.Red;
                 rtBox.Select(rtBox.Text.Length, 0);
+                rtBox.SelectionColor = rtBox.ForeColor;
             }
         }
         private void MeAddText(string text)
@@ -102,20 +103,22 @@ namespace X10Plugin
                     maxlines = this.Height / this.FontHeight - 2;
                 }
                 string newline = Environment.NewLine;
-                string[] cutlines = new string[maxlines];
                 if (text.Length > 2)
                 {
                     this.SuspendLayout();
                     mutLog.WaitOne();
                     if (rtBox.Lines.Length > maxlines)
                     {
-                        Array.Copy(rtBox.Lines, 1, cutlines, 0, maxlines);
-                        rtBox.Text = string.Join(newline, cutlines);                        
-                        rtBox.Text += (newline + text);
+                        rtBox.AppendText(newline + text);
+                        // drop the first line through the selection, which keeps the colours;
+                        // the caret goes to the end first, or Mono's RichTextBox selects nothing
+                        rtBox.Select(rtBox.TextLength, 0);
+                        rtBox.Select(0, rtBox.GetFirstCharIndexFromLine(1));
+                        rtBox.SelectedText = "";
                     }
                     else if (rtBox.Text.Length > 0)
                     {
-                        rtBox.Text += (newline + text);
+                        rtBox.AppendText(newline + text);
                     }
                     else
                     {

@@ -1,6 +1,7 @@
 extern alias device;
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
@@ -89,15 +90,30 @@ namespace X10Plugin.Tests
 
         private static string LogText(Control log)
         {
+            return LogBox(log).Text;
+        }
+
+        private static RichTextBox LogBox(Control log)
+        {
             foreach (Control child in log.Controls)
             {
                 if (child is RichTextBox)
-                    return child.Text;
-                string text = LogText(child);
-                if (text != null)
-                    return text;
+                    return (RichTextBox)child;
+                RichTextBox box = LogBox(child);
+                if (box != null)
+                    return box;
             }
             return null;
+        }
+
+        // the colour of a logged line, the caret left at the end as the log leaves it
+        private static int ColorOf(Logger log, string line)
+        {
+            RichTextBox box = LogBox(log);
+            box.Select(box.Text.IndexOf(line), 1);
+            int color = box.SelectionColor.ToArgb();
+            box.Select(box.TextLength, 0);
+            return color;
         }
 
         private static Control Find(Form form, string name)
@@ -118,6 +134,7 @@ namespace X10Plugin.Tests
             Assert.Equal("", path);
             Assert.Equal((int)WebPluginType.None, type);
             Assert.Equal("MisterHouse X10 Plugin For CM11a Devices - Version 0.5.0", plugin.getPluginDescription());
+            Assert.Equal("", new CM11().Config.Port);              // not yet configured: the defaults
         }
 
         [Fact]
@@ -232,6 +249,19 @@ namespace X10Plugin.Tests
             Assert.True(Until(delegate { return LogText(XMain._sentLog).Contains("Funct: A-Off"); }));
             Assert.Contains("Funct: A-On", LogText(XMain._sentLog));
             PowerLine.TakeWritten();
+
+            Logger log = XMain._sentLog;                            // a warning stays red as lines follow
+            log.AddTextWarning = "Warning 1";
+            log.AddText = "Line 1";
+            Assert.Equal(Color.Red.ToArgb(), ColorOf(log, "Warning 1"));
+            Assert.Equal(LogBox(log).ForeColor.ToArgb(), ColorOf(log, "Line 1"));
+            for (int i = 0; i < 100; i++)
+                log.AddText = "Filler";
+            log.AddTextWarning = "Warning 2";                       // and once the log is full
+            log.AddText = "Line 2";
+            Assert.Equal(101, LogBox(log).Lines.Length);
+            Assert.Equal(Color.Red.ToArgb(), ColorOf(log, "Warning 2"));
+            Assert.Equal(LogBox(log).ForeColor.ToArgb(), ColorOf(log, "Line 2"));
 
             tabs.SelectedIndex = 0;
             ((NumericUpDown)Find(form, "nudCH07")).Value = 9;

@@ -57,6 +57,7 @@ namespace X10Plugin
                     }
                 }
             }
+            this.Config = new CMConfig();
         }
         /// <summary>
         /// Dispose resources required by the CM11 object
