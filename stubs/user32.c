@@ -1,4 +1,4 @@
-/* Stand-in for the two user32.dll entries that Logger (src/CS10/_UserComponents.cs)
+/* Stand-in for the two user32.dll entries that Logger (src/Logger.cs)
  * calls to scroll its log window on Windows. Mono finds it as libuser32.dll.so beside
  * X10Plugin.dll. Neither does anything: the log still shows every line. */
 
