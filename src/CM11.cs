@@ -514,7 +514,7 @@ namespace X10Plugin
         public void TurnDeviceON(int hc, int chan)
         {
             //This function turns ON a device on the specified housecode
-            XSerial.EnqueueCmd(hc, chan, 2, 0, 1);
+            XSerial.EnqueueCmd(hc, chan, XConst.FUNCT_ON, 0, 1);
         }
         /// <summary>
         /// Turns off a device (housecode + unit)
@@ -524,7 +524,7 @@ namespace X10Plugin
         public void TurnDeviceOFF(int hc, int chan)
         {
             //This function turns OFF a device on the specified housecode
-            XSerial.EnqueueCmd(hc, chan, 3, 0, 0);
+            XSerial.EnqueueCmd(hc, chan, XConst.FUNCT_OFF, 0, 0);
             LightTimers[hc, chan-1].Stop();
         }
         /// <summary>
@@ -538,7 +538,7 @@ namespace X10Plugin
             if (candims[hc][chan-1])
             {
                 int dimlevel = (int)((dimpcnt * 0.2) + 1);
-                XSerial.EnqueueCmd(hc, chan, 4, dimlevel, 1);
+                XSerial.EnqueueCmd(hc, chan, XConst.FUNCT_DIM, dimlevel, 1);
             }
         }
         /// <summary>
@@ -552,7 +552,7 @@ namespace X10Plugin
             if ( candims[hc][chan-1] )
             {
                 int brtlevel = (int)((brtpcnt * 0.2) + 1);
-                XSerial.EnqueueCmd(hc, chan, 5, brtlevel, 1);
+                XSerial.EnqueueCmd(hc, chan, XConst.FUNCT_BRIGHT, brtlevel, 1);
             }
         }
         /// <summary>
@@ -562,7 +562,7 @@ namespace X10Plugin
         public void AllUnitsOFF(int hc)
         {
             //Turn off all units on the housecode
-            XSerial.EnqueueCmd(hc, 1, 0, 0, 0);
+            XSerial.EnqueueCmd(hc, 1, XConst.FUNCT_ALL_UNITS_OFF, 0, 0);
             for (int c = 0; c < 16; c++)
                 LightTimers[hc, c].Stop();
         }
@@ -573,7 +573,7 @@ namespace X10Plugin
         public void AllLightsOn(int hc)
         {
             //Turn ON all lights on the housecode
-            XSerial.EnqueueCmd(hc, 1, 1, 0, 1);
+            XSerial.EnqueueCmd(hc, 1, XConst.FUNCT_ALL_LIGHTS_ON, 0, 1);
         }
         /// <summary>
         /// Short-hand function to start the internal Light Timer for a device.
@@ -621,7 +621,7 @@ namespace X10Plugin
             }
 
             if ( thisUC > 0 )
-                XSerial.EnqueueCmd(thisHC, thisUC, 3, 0, 0);
+                XSerial.EnqueueCmd(thisHC, thisUC, XConst.FUNCT_OFF, 0, 0);
         }
         /// <summary>
         /// Handles the elapsing of an internal timer set for device timeouts (timed light controls)...
@@ -647,7 +647,7 @@ namespace X10Plugin
             }
 
             if (thisUC > 0)
-                XSerial.EnqueueCmd(thisHC, thisUC, 3, 0, 0);
+                XSerial.EnqueueCmd(thisHC, thisUC, XConst.FUNCT_OFF, 0, 0);
         }
         /// <summary>
         /// Handles the elapsing of an internal timer set for device timeouts (timed light controls)...
@@ -673,7 +673,7 @@ namespace X10Plugin
             }
 
             if (thisUC > 0)
-                XSerial.EnqueueCmd(thisHC, thisUC, 3, 0, 0);
+                XSerial.EnqueueCmd(thisHC, thisUC, XConst.FUNCT_OFF, 0, 0);
         }
         /// <summary>
         /// Handles the elapsing of an internal timer set for device timeouts (timed light controls)...
@@ -699,7 +699,7 @@ namespace X10Plugin
             }
 
             if (thisUC > 0)
-                XSerial.EnqueueCmd(thisHC, thisUC, 3, 0, 0);
+                XSerial.EnqueueCmd(thisHC, thisUC, XConst.FUNCT_OFF, 0, 0);
         }
         /// <summary>
         /// Handles the elapsing of an internal timer set for device timeouts (timed light controls)...
@@ -725,7 +725,7 @@ namespace X10Plugin
             }
 
             if (thisUC > 0)
-                XSerial.EnqueueCmd(thisHC, thisUC, 3, 0, 0);
+                XSerial.EnqueueCmd(thisHC, thisUC, XConst.FUNCT_OFF, 0, 0);
         }
         /// <summary>
         /// Handles the elapsing of an internal timer set for device timeouts (timed light controls)...
@@ -751,7 +751,7 @@ namespace X10Plugin
             }
 
             if (thisUC > 0)
-                XSerial.EnqueueCmd(thisHC, thisUC, 3, 0, 0);
+                XSerial.EnqueueCmd(thisHC, thisUC, XConst.FUNCT_OFF, 0, 0);
         }
         /// <summary>
         /// Handles the elapsing of an internal timer set for device timeouts (timed light controls)...
@@ -777,7 +777,7 @@ namespace X10Plugin
             }
 
             if (thisUC > 0)
-                XSerial.EnqueueCmd(thisHC, thisUC, 3, 0, 0);
+                XSerial.EnqueueCmd(thisHC, thisUC, XConst.FUNCT_OFF, 0, 0);
         }
         /// <summary>
         /// Handles the elapsing of an internal timer set for device timeouts (timed light controls)...
@@ -803,7 +803,7 @@ namespace X10Plugin
             }
 
             if (thisUC > 0)
-                XSerial.EnqueueCmd(thisHC, thisUC, 3, 0, 0);
+                XSerial.EnqueueCmd(thisHC, thisUC, XConst.FUNCT_OFF, 0, 0);
         }
         /// <summary>
         /// Handles the elapsing of an internal timer set for device timeouts (timed light controls)...
@@ -829,7 +829,7 @@ namespace X10Plugin
             }
 
             if (thisUC > 0)
-                XSerial.EnqueueCmd(thisHC, thisUC, 3, 0, 0);
+                XSerial.EnqueueCmd(thisHC, thisUC, XConst.FUNCT_OFF, 0, 0);
         }
         /// <summary>
         /// Handles the elapsing of an internal timer set for device timeouts (timed light controls)...
@@ -855,7 +855,7 @@ namespace X10Plugin
             }
 
             if (thisUC > 0)
-                XSerial.EnqueueCmd(thisHC, thisUC, 3, 0, 0);
+                XSerial.EnqueueCmd(thisHC, thisUC, XConst.FUNCT_OFF, 0, 0);
         }
         /// <summary>
         /// Handles the elapsing of an internal timer set for device timeouts (timed light controls)...
@@ -881,7 +881,7 @@ namespace X10Plugin
             }
 
             if (thisUC > 0)
-                XSerial.EnqueueCmd(thisHC, thisUC, 3, 0, 0);
+                XSerial.EnqueueCmd(thisHC, thisUC, XConst.FUNCT_OFF, 0, 0);
         }
         /// <summary>
         /// Handles the elapsing of an internal timer set for device timeouts (timed light controls)...
@@ -907,7 +907,7 @@ namespace X10Plugin
             }
 
             if (thisUC > 0)
-                XSerial.EnqueueCmd(thisHC, thisUC, 3, 0, 0);
+                XSerial.EnqueueCmd(thisHC, thisUC, XConst.FUNCT_OFF, 0, 0);
         }
         /// <summary>
         /// Handles the elapsing of an internal timer set for device timeouts (timed light controls)...
@@ -933,7 +933,7 @@ namespace X10Plugin
             }
 
             if (thisUC > 0)
-                XSerial.EnqueueCmd(thisHC, thisUC, 3, 0, 0);
+                XSerial.EnqueueCmd(thisHC, thisUC, XConst.FUNCT_OFF, 0, 0);
         }
         /// <summary>
         /// Handles the elapsing of an internal timer set for device timeouts (timed light controls)...
@@ -959,7 +959,7 @@ namespace X10Plugin
             }
 
             if (thisUC > 0)
-                XSerial.EnqueueCmd(thisHC, thisUC, 3, 0, 0);
+                XSerial.EnqueueCmd(thisHC, thisUC, XConst.FUNCT_OFF, 0, 0);
         }
         /// <summary>
         /// Handles the elapsing of an internal timer set for device timeouts (timed light controls)...
@@ -985,7 +985,7 @@ namespace X10Plugin
             }
 
             if (thisUC > 0)
-                XSerial.EnqueueCmd(thisHC, thisUC, 3, 0, 0);
+                XSerial.EnqueueCmd(thisHC, thisUC, XConst.FUNCT_OFF, 0, 0);
         }
         /// <summary>
         /// Handles the elapsing of an internal timer set for device timeouts (timed light controls)...
@@ -1011,7 +1011,7 @@ namespace X10Plugin
             }
 
             if (thisUC > 0)
-                XSerial.EnqueueCmd(thisHC, thisUC, 3, 0, 0);
+                XSerial.EnqueueCmd(thisHC, thisUC, XConst.FUNCT_OFF, 0, 0);
         }
         /// <summary>
         /// Support function for IDisposable interface

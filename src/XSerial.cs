@@ -148,9 +148,9 @@ namespace X10Plugin
             switch (ourCmd[2])
             {
                 // these functions apply to the whole house code, no address needed
-                case 0:
-                case 1:
-                case 6:
+                case XConst.FUNCT_ALL_UNITS_OFF:
+                case XConst.FUNCT_ALL_LIGHTS_ON:
+                case XConst.FUNCT_ALL_LIGHTS_OFF:
                     break;
 
                 default:
@@ -250,8 +250,8 @@ namespace X10Plugin
                     string log = " Funct: ";
                     log += XConst.HCODES[XDefs.GET_HI(command[1])] + "-";
                     log += XConst.FUNCTS_L[XDefs.GET_LO(command[1])];
-                    if (XDefs.GET_LO(command[1]) == 4 ||
-                        XDefs.GET_LO(command[1]) == 5)
+                    if (XDefs.GET_LO(command[1]) == XConst.FUNCT_DIM ||
+                        XDefs.GET_LO(command[1]) == XConst.FUNCT_BRIGHT)
                             log += " " + ((int)(((command[0] >> 3) - 1) / 0.2)) + "%";
                     XMain._sentLog.AddTextAndTime = log;
 
@@ -285,7 +285,7 @@ namespace X10Plugin
             {
                 // start timer only if command was successful, whether
                 // it was sent by the user application or by the lamp
-                if (ourCmd[2] == 1)
+                if (ourCmd[2] == XConst.FUNCT_ALL_LIGHTS_ON)
                 {
                     // start timers for all devices that can be dimmed
                     for (int i = 0; i < 16; i++)
@@ -393,8 +393,8 @@ namespace X10Plugin
                                     log += XConst.HCODES[XDefs.GET_HI(rcvd)] + "-";
                                     log += XConst.FUNCTS_L[XDefs.GET_LO(rcvd)];
                                     // if function is bright/dim, next byte is dims
-                                    flag = (XDefs.GET_LO(rcvd) == 4 ||
-                                            XDefs.GET_LO(rcvd) == 5);
+                                    flag = (XDefs.GET_LO(rcvd) == XConst.FUNCT_DIM ||
+                                            XDefs.GET_LO(rcvd) == XConst.FUNCT_BRIGHT);
 
                                     // update device status
                                     XMain._CM11status.
