@@ -80,94 +80,94 @@ namespace X10Plugin
         { 
             get 
             {
-                IConfig.Port = Port;
-                IConfig.DefaultHC = DefaultHC;
-                IConfig.DefaultDIM = DefaultDIM;
-                IConfig.DefaultBRT = DefaultBRT;
+                config.Port = Port;
+                config.DefaultHC = DefaultHC;
+                config.DefaultDIM = DefaultDIM;
+                config.DefaultBRT = DefaultBRT;
 
-                IConfig.HC_A_OffDelays = offdelays[XConst.HOUSE_A];
-                IConfig.HC_B_OffDelays = offdelays[XConst.HOUSE_B];
-                IConfig.HC_C_OffDelays = offdelays[XConst.HOUSE_C];
-                IConfig.HC_D_OffDelays = offdelays[XConst.HOUSE_D];
-                IConfig.HC_E_OffDelays = offdelays[XConst.HOUSE_E];
-                IConfig.HC_F_OffDelays = offdelays[XConst.HOUSE_F];
-                IConfig.HC_G_OffDelays = offdelays[XConst.HOUSE_G];
-                IConfig.HC_H_OffDelays = offdelays[XConst.HOUSE_H];
-                IConfig.HC_I_OffDelays = offdelays[XConst.HOUSE_I];
-                IConfig.HC_J_OffDelays = offdelays[XConst.HOUSE_J];
-                IConfig.HC_K_OffDelays = offdelays[XConst.HOUSE_K];
-                IConfig.HC_L_OffDelays = offdelays[XConst.HOUSE_L];
-                IConfig.HC_M_OffDelays = offdelays[XConst.HOUSE_M];
-                IConfig.HC_N_OffDelays = offdelays[XConst.HOUSE_N];
-                IConfig.HC_O_OffDelays = offdelays[XConst.HOUSE_O];
-                IConfig.HC_P_OffDelays = offdelays[XConst.HOUSE_P];
+                config.HC_A_OffDelays = offdelays[XConst.HOUSE_A];
+                config.HC_B_OffDelays = offdelays[XConst.HOUSE_B];
+                config.HC_C_OffDelays = offdelays[XConst.HOUSE_C];
+                config.HC_D_OffDelays = offdelays[XConst.HOUSE_D];
+                config.HC_E_OffDelays = offdelays[XConst.HOUSE_E];
+                config.HC_F_OffDelays = offdelays[XConst.HOUSE_F];
+                config.HC_G_OffDelays = offdelays[XConst.HOUSE_G];
+                config.HC_H_OffDelays = offdelays[XConst.HOUSE_H];
+                config.HC_I_OffDelays = offdelays[XConst.HOUSE_I];
+                config.HC_J_OffDelays = offdelays[XConst.HOUSE_J];
+                config.HC_K_OffDelays = offdelays[XConst.HOUSE_K];
+                config.HC_L_OffDelays = offdelays[XConst.HOUSE_L];
+                config.HC_M_OffDelays = offdelays[XConst.HOUSE_M];
+                config.HC_N_OffDelays = offdelays[XConst.HOUSE_N];
+                config.HC_O_OffDelays = offdelays[XConst.HOUSE_O];
+                config.HC_P_OffDelays = offdelays[XConst.HOUSE_P];
 
-                IConfig.HC_A_CanDims = candims[XConst.HOUSE_A];
-                IConfig.HC_B_CanDims = candims[XConst.HOUSE_B];
-                IConfig.HC_C_CanDims = candims[XConst.HOUSE_C];
-                IConfig.HC_D_CanDims = candims[XConst.HOUSE_D];
-                IConfig.HC_E_CanDims = candims[XConst.HOUSE_E];
-                IConfig.HC_F_CanDims = candims[XConst.HOUSE_F];
-                IConfig.HC_G_CanDims = candims[XConst.HOUSE_G];
-                IConfig.HC_H_CanDims = candims[XConst.HOUSE_H];
-                IConfig.HC_I_CanDims = candims[XConst.HOUSE_I];
-                IConfig.HC_J_CanDims = candims[XConst.HOUSE_J];
-                IConfig.HC_K_CanDims = candims[XConst.HOUSE_K];
-                IConfig.HC_L_CanDims = candims[XConst.HOUSE_L];
-                IConfig.HC_M_CanDims = candims[XConst.HOUSE_M];
-                IConfig.HC_N_CanDims = candims[XConst.HOUSE_N];
-                IConfig.HC_O_CanDims = candims[XConst.HOUSE_O];
-                IConfig.HC_P_CanDims = candims[XConst.HOUSE_P];
+                config.HC_A_CanDims = candims[XConst.HOUSE_A];
+                config.HC_B_CanDims = candims[XConst.HOUSE_B];
+                config.HC_C_CanDims = candims[XConst.HOUSE_C];
+                config.HC_D_CanDims = candims[XConst.HOUSE_D];
+                config.HC_E_CanDims = candims[XConst.HOUSE_E];
+                config.HC_F_CanDims = candims[XConst.HOUSE_F];
+                config.HC_G_CanDims = candims[XConst.HOUSE_G];
+                config.HC_H_CanDims = candims[XConst.HOUSE_H];
+                config.HC_I_CanDims = candims[XConst.HOUSE_I];
+                config.HC_J_CanDims = candims[XConst.HOUSE_J];
+                config.HC_K_CanDims = candims[XConst.HOUSE_K];
+                config.HC_L_CanDims = candims[XConst.HOUSE_L];
+                config.HC_M_CanDims = candims[XConst.HOUSE_M];
+                config.HC_N_CanDims = candims[XConst.HOUSE_N];
+                config.HC_O_CanDims = candims[XConst.HOUSE_O];
+                config.HC_P_CanDims = candims[XConst.HOUSE_P];
 
-                return IConfig;
+                return config;
             } 
             
             set 
             {
                 //This function takes an instance of CMConfig and assigns its values to internal values in the CM11 object.
-                IConfig = value;
+                config = value;
 
                 //Set standard defaults and/or convenience configs
-                Port =          IConfig.Port;
-                DefaultHC =     IConfig.DefaultHC;
-                DefaultDIM =    IConfig.DefaultDIM;
-                DefaultBRT =    IConfig.DefaultBRT;
+                Port =          config.Port;
+                DefaultHC =     config.DefaultHC;
+                DefaultDIM =    config.DefaultDIM;
+                DefaultBRT =    config.DefaultBRT;
 
                 //Set off delays...
-                offdelays[XConst.HOUSE_A] = IConfig.HC_A_OffDelays;
-                offdelays[XConst.HOUSE_B] = IConfig.HC_B_OffDelays;
-                offdelays[XConst.HOUSE_C] = IConfig.HC_C_OffDelays;
-                offdelays[XConst.HOUSE_D] = IConfig.HC_D_OffDelays;
-                offdelays[XConst.HOUSE_E] = IConfig.HC_E_OffDelays;
-                offdelays[XConst.HOUSE_F] = IConfig.HC_F_OffDelays;
-                offdelays[XConst.HOUSE_G] = IConfig.HC_G_OffDelays;
-                offdelays[XConst.HOUSE_H] = IConfig.HC_H_OffDelays;
-                offdelays[XConst.HOUSE_I] = IConfig.HC_I_OffDelays;
-                offdelays[XConst.HOUSE_J] = IConfig.HC_J_OffDelays;
-                offdelays[XConst.HOUSE_K] = IConfig.HC_K_OffDelays;
-                offdelays[XConst.HOUSE_L] = IConfig.HC_L_OffDelays;
-                offdelays[XConst.HOUSE_M] = IConfig.HC_M_OffDelays;
-                offdelays[XConst.HOUSE_N] = IConfig.HC_N_OffDelays;
-                offdelays[XConst.HOUSE_O] = IConfig.HC_O_OffDelays;
-                offdelays[XConst.HOUSE_P] = IConfig.HC_P_OffDelays;
+                offdelays[XConst.HOUSE_A] = config.HC_A_OffDelays;
+                offdelays[XConst.HOUSE_B] = config.HC_B_OffDelays;
+                offdelays[XConst.HOUSE_C] = config.HC_C_OffDelays;
+                offdelays[XConst.HOUSE_D] = config.HC_D_OffDelays;
+                offdelays[XConst.HOUSE_E] = config.HC_E_OffDelays;
+                offdelays[XConst.HOUSE_F] = config.HC_F_OffDelays;
+                offdelays[XConst.HOUSE_G] = config.HC_G_OffDelays;
+                offdelays[XConst.HOUSE_H] = config.HC_H_OffDelays;
+                offdelays[XConst.HOUSE_I] = config.HC_I_OffDelays;
+                offdelays[XConst.HOUSE_J] = config.HC_J_OffDelays;
+                offdelays[XConst.HOUSE_K] = config.HC_K_OffDelays;
+                offdelays[XConst.HOUSE_L] = config.HC_L_OffDelays;
+                offdelays[XConst.HOUSE_M] = config.HC_M_OffDelays;
+                offdelays[XConst.HOUSE_N] = config.HC_N_OffDelays;
+                offdelays[XConst.HOUSE_O] = config.HC_O_OffDelays;
+                offdelays[XConst.HOUSE_P] = config.HC_P_OffDelays;
 
                 //Set dimmability...
-                candims[XConst.HOUSE_A] = IConfig.HC_A_CanDims;
-                candims[XConst.HOUSE_B] = IConfig.HC_B_CanDims;
-                candims[XConst.HOUSE_C] = IConfig.HC_C_CanDims;
-                candims[XConst.HOUSE_D] = IConfig.HC_D_CanDims;
-                candims[XConst.HOUSE_E] = IConfig.HC_E_CanDims;
-                candims[XConst.HOUSE_F] = IConfig.HC_F_CanDims;
-                candims[XConst.HOUSE_G] = IConfig.HC_G_CanDims;
-                candims[XConst.HOUSE_H] = IConfig.HC_H_CanDims;
-                candims[XConst.HOUSE_I] = IConfig.HC_I_CanDims;
-                candims[XConst.HOUSE_J] = IConfig.HC_J_CanDims;
-                candims[XConst.HOUSE_K] = IConfig.HC_K_CanDims;
-                candims[XConst.HOUSE_L] = IConfig.HC_L_CanDims;
-                candims[XConst.HOUSE_M] = IConfig.HC_M_CanDims;
-                candims[XConst.HOUSE_N] = IConfig.HC_N_CanDims;
-                candims[XConst.HOUSE_O] = IConfig.HC_O_CanDims;
-                candims[XConst.HOUSE_P] = IConfig.HC_P_CanDims;
+                candims[XConst.HOUSE_A] = config.HC_A_CanDims;
+                candims[XConst.HOUSE_B] = config.HC_B_CanDims;
+                candims[XConst.HOUSE_C] = config.HC_C_CanDims;
+                candims[XConst.HOUSE_D] = config.HC_D_CanDims;
+                candims[XConst.HOUSE_E] = config.HC_E_CanDims;
+                candims[XConst.HOUSE_F] = config.HC_F_CanDims;
+                candims[XConst.HOUSE_G] = config.HC_G_CanDims;
+                candims[XConst.HOUSE_H] = config.HC_H_CanDims;
+                candims[XConst.HOUSE_I] = config.HC_I_CanDims;
+                candims[XConst.HOUSE_J] = config.HC_J_CanDims;
+                candims[XConst.HOUSE_K] = config.HC_K_CanDims;
+                candims[XConst.HOUSE_L] = config.HC_L_CanDims;
+                candims[XConst.HOUSE_M] = config.HC_M_CanDims;
+                candims[XConst.HOUSE_N] = config.HC_N_CanDims;
+                candims[XConst.HOUSE_O] = config.HC_O_CanDims;
+                candims[XConst.HOUSE_P] = config.HC_P_CanDims;
             }
         }
         /// <summary>
@@ -1033,7 +1033,7 @@ namespace X10Plugin
         }
         #endregion
         #region Private Members
-        private CMConfig    IConfig;
+        private CMConfig    config;
         private string      port;
         private int         defaultHC;
         private int         defaultDIM;

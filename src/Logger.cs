@@ -12,8 +12,8 @@ namespace X10Plugin
     public class Logger : System.Windows.Forms.UserControl
     {
         private System.ComponentModel.IContainer components = null;
-        private delegate void MeAddTextCallback(string text);        
-        private delegate void SubAddTextWarningCallBack(string text);        
+        private delegate void AddLineCallback(string text);        
+        private delegate void AddWarningLineCallback(string text);        
         private System.Windows.Forms.RichTextBox rtBox;
         private System.Windows.Forms.GroupBox gBox;
         private System.Windows.Forms.Panel panel1;
@@ -43,7 +43,7 @@ namespace X10Plugin
             get { return ""; }
             set
             {
-                this.MeAddText(value);
+                this.AddLine(value);
             }
         }
         /// <summary>
@@ -55,7 +55,7 @@ namespace X10Plugin
             set
             {
                 string str = DateTime.Now.ToString("HH:mm:ss") + "  " + value;
-                this.MeAddText(str);
+                this.AddLine(str);
             }
         }
         /// <summary>
@@ -67,21 +67,21 @@ namespace X10Plugin
             set
             {
                 string str = DateTime.Now.ToString("HH:mm:ss") + "  " + value;
-                this.SubAddTextWarning(str);
+                this.AddWarningLine(str);
             }
         }
         #region ThreadSafe Call Delegates
-        private void SubAddTextWarning(string text)
+        private void AddWarningLine(string text)
         {
             int i;
             if (this.InvokeRequired)
             {                
-                SubAddTextWarningCallBack d = new SubAddTextWarningCallBack(SubAddTextWarning);
+                AddWarningLineCallback d = new AddWarningLineCallback(AddWarningLine);
                 this.Invoke(d, new object[] { text });
             }
             else
             {
-                MeAddText(text);
+                AddLine(text);
                 i = rtBox.Text.Length - text.Length;
                 rtBox.Select(i, text.Length);
                 rtBox.SelectionColor = Color.Red;
@@ -89,11 +89,11 @@ namespace X10Plugin
                 rtBox.SelectionColor = rtBox.ForeColor;
             }
         }
-        private void MeAddText(string text)
+        private void AddLine(string text)
         {
             if (this.InvokeRequired)
             {
-                MeAddTextCallback d = new MeAddTextCallback(MeAddText);
+                AddLineCallback d = new AddLineCallback(AddLine);
                 this.Invoke(d, new object[] { text });
             }
             else
