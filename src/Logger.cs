@@ -73,7 +73,6 @@ namespace X10Plugin
         #region ThreadSafe Call Delegates
         private void AddWarningLine(string text)
         {
-            int i;
             if (this.InvokeRequired)
             {                
                 AddWarningLineCallback d = new AddWarningLineCallback(AddWarningLine);
@@ -82,8 +81,7 @@ namespace X10Plugin
             else
             {
                 AddLine(text);
-                i = rtBox.Text.Length - text.Length;
-                rtBox.Select(i, text.Length);
+                rtBox.Select(rtBox.Text.Length - text.Length, text.Length);
                 rtBox.SelectionColor = Color.Red;
                 rtBox.Select(rtBox.Text.Length, 0);
                 rtBox.SelectionColor = rtBox.ForeColor;

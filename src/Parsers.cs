@@ -30,12 +30,11 @@ namespace X10Plugin
             resultMsg = "";
             try
             {
-                string sep = "=";
                 for (int i=1; i<parameters.Length; i++)
                 {
                     parameters[i] = Uri.UnescapeDataString(parameters[i]);
                     parameters[i] = parameters[i].ToUpperInvariant();
-                    kvpair = parameters[i].Split(sep.ToCharArray(), 2);
+                    kvpair = parameters[i].Split(new char[] { '=' }, 2);
                     kvpair[0] = kvpair[0].Trim();
                     kvpair[1] = kvpair[1].Trim();
                     switch (kvpair[0])

@@ -148,9 +148,7 @@ namespace X10Plugin
 
         public string getText(string[] parameters)
         {
-            string nln = Environment.NewLine;
-            string ret = "Nothing here!" + nln;
-            return ret;
+            return "Nothing here!" + Environment.NewLine;
         }
 
         public string getHtml(string[] parameters)
@@ -189,9 +187,7 @@ namespace X10Plugin
     
         public Image getImage(string[] parameters)
         {
-            Bitmap retImg = null;
-
-            return retImg;
+            return null;
         }
 
         public string getPluginName()

@@ -452,7 +452,7 @@ namespace X10Plugin
         // build a clock set message (7 bytes)
         private static byte[] clockSet()
         {
-            DateTime now = new DateTime(DateTime.Now.Ticks);
+            DateTime now = DateTime.Now;
             byte[] date = new byte[7];
 
             if (now.IsDaylightSavingTime())
