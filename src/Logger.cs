@@ -135,7 +135,6 @@ namespace X10Plugin
             if (control.IsHandleCreated && (SetScrollPos(control.Handle, 1, linesToScroll, true) != -1))
                 PostMessageA(control.Handle, 0x115, 7, 0);
         }
-        #region Component Designer generated code
         /// <summary>
         /// Clean up any resources being used.
         /// </summary>
@@ -222,7 +221,6 @@ namespace X10Plugin
             this.ResumeLayout(false);
 
         }
-        #endregion
         #endregion
     }
 }
