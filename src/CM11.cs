@@ -1025,6 +1025,8 @@ namespace X10Plugin
                 if (disposing)
                 {
                     //Release objects explicitly
+                    foreach (Timer lightTimer in LightTimers)
+                        lightTimer.Dispose();
                     offdelays = null;
                     LightTimers = null;
                 }

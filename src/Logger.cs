@@ -146,6 +146,7 @@ namespace X10Plugin
                 {
                     components.Dispose();
                 }
+                mutLog.Close();
             }
             base.Dispose( disposing );
         }

@@ -445,8 +445,10 @@ namespace X10Plugin
             {
                 // no need to do anything here
             }
-
-            comIsBusy = false;
+            finally
+            {
+                comIsBusy = false;
+            }
         }
 
         // build a clock set message (7 bytes)
