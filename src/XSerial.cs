@@ -324,14 +324,12 @@ namespace X10Plugin
                 if (comWaitCksum.WaitOne(0, false) && rcvd == checksum)
                 {
                     comRcvdCksum.Set();
-                    comIsBusy = false;
                     return;
                 }
                 // see if it's an xmit ready
                 if (rcvd == 0x55)   // acknowledged
                 {
                     comRcvdReady.Set();
-                    comIsBusy = false;
                     return;
                 }
 
